@@ -1,0 +1,9 @@
+using System;
+
+namespace GarmeRix.Model.DataModel
+{
+    public class MaterialModel
+    {
+        public Guid guid { get; set; }
+    }
+}

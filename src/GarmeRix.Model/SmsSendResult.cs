@@ -1,0 +1,9 @@
+using System;
+
+namespace GarmeRix.Model.DataModel {
+    public class SmsSendResult {
+        public Boolean SendResult { get; set; }
+
+        public string SendMsg { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+
+namespace GarmeRix.Model.DataModel
+{
+    public class SmsSktxModel
+    {
+        public Guid guid { get; set; }
+        public Guid agentGuid { get; set; }
+        public string agentName { get; set; }
+        public Guid prtGuid { get; set; }
+        public string prtName { get; set; }
+        public string qianming { get; set; }
+        public string channel_mobile { get; set; }
+        public string channel_unicom { get; set; }
+        public string channel_telecom { get; set; }
+        public string channel_other { get; set; }
+        public byte timeOut { get; set; }
+        public byte timeOut_t { get; set; }
+        public byte yxt_type { get; set; }
+        public byte yxt_default_t { get; set; }
+    }
+}

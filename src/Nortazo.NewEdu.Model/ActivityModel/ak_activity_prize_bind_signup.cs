@@ -1,0 +1,40 @@
+using System;
+namespace GarmeRix.Model
+{
+    /// <summary>
+    /// ak_activity_prize_bind_signup:实体类(属性说明自动提取数据库字段的描述信息)
+    /// </summary>
+    [Serializable]
+    public class ak_activity_prize_bind_signup
+    {
+        public ak_activity_prize_bind_signup()
+        { }
+        #region Model
+        private Guid _guid;
+        private Guid _activityguid;
+        private Guid _signupschguid;
+        public Guid guid
+        {
+            set { _guid = value; }
+            get { return _guid; }
+        }
+        /// <summary>
+        /// '活动guid'
+        /// </summary>
+        public Guid activityGuid
+        {
+            set { _activityguid = value; }
+            get { return _activityguid; }
+        }
+        /// <summary>
+        /// '学校guid'
+        /// </summary>
+        public Guid schGuid
+        {
+            set { _signupschguid = value; }
+            get { return _signupschguid; }
+        }
+        #endregion Model
+
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace GarmeRix.Model.AdModel.Model
+{
+    [DataContractAttribute]
+    public class AdModel
+    {
+        [DataMember]
+        public Guid guid { get; set; }
+
+        [DataMember]
+        public Guid materialGuid { get; set; }
+
+        [DataMember]
+        public string url { get; set; }
+
+        [DataMember]
+        public string linkUrl { get; set; }
+
+
+        [DataMember]
+        public string endTime { get; set; }
+
+
+    }
+
+    [DataContractAttribute]
+    public class AdExtModel : AdModel
+    { 
+
+        public byte type { get; set; }
+
+
+        public byte obj { get; set; }
+    }
+}
