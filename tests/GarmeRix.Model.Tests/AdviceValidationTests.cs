@@ -27,6 +27,17 @@ namespace GarmeRix.Model.Tests
         }
 
         [Fact]
+        public void MobileNumbersOfEveryCurrentPrefixAreAccepted()
+        {
+            foreach (var tel in new[] { "16612345678", "17712345678", "19912345678" })
+            {
+                var advice = ValidAdvice();
+                advice.tel = tel;
+                Assert.Empty(Validate(advice));
+            }
+        }
+
+        [Fact]
         public void EachRuleReportsItsOwnMessage()
         {
             var missingName = ValidAdvice();

@@ -15,7 +15,7 @@ namespace GarmeRix.Model
         [Required(ErrorMessage="手机号码不能为空！")]
         [Display(Name="手机")]
         //数据格式验证
-        [RegularExpression("^1[3458][0-9]{9}$", ErrorMessage = "手机号码格式不正确")]
+        [RegularExpression("^1[3-9][0-9]{9}$", ErrorMessage = "手机号码格式不正确")]
         public string tel { get; set; }
 
         public string email { get; set; }

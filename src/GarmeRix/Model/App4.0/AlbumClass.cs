@@ -40,6 +40,7 @@ namespace GarmeRix.Model.App4._0
         public string imgs { get; set; }
     }
 
+    [DataContract]
     public class SingleAlbumModel : AlbumModel
     {
         [DataMember]
@@ -73,6 +74,7 @@ namespace GarmeRix.Model.App4._0
     }
 
 
+    [DataContract]
     public class AlbumDetailModel : SingleAlbumModel
     {
 
