@@ -59,17 +59,17 @@ namespace GarmeRix.Model.DataModel
             {
                 if (this._recGuids == null)
                 {
-                    StringBuilder sbTel = new StringBuilder();
+                    StringBuilder sbGuids = new StringBuilder();
                     if (this.recList != null)
                     {
                         foreach (var item in this.recList)
                         {
-                            sbTel.AppendFormat("{0},", item.guid);
+                            sbGuids.AppendFormat("{0},", item.guid);
                         }
 
-                        if (sbTel.Length > 0)
+                        if (sbGuids.Length > 0)
                         {
-                            this._recGuids = sbTel.Remove(sbTel.Length - 1, 1).ToString();
+                            this._recGuids = sbGuids.Remove(sbGuids.Length - 1, 1).ToString();
                         }
                         else
                         {
