@@ -3,6 +3,7 @@ using System.IO;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using System.Text;
+using GarmeRix.Model.AdModel.Model;
 using GarmeRix.Model.MsgInfoModel.Model;
 using Xunit;
 
@@ -53,6 +54,20 @@ namespace GarmeRix.Model.Tests
             Assert.DoesNotContain("isReservation", text);
             Assert.Equal(default(DateTime), back.sendTime);
             Assert.Equal(0, back.isReservation);
+        }
+
+        [Fact]
+        public void ExtendedAdKeepsItsOwnMembers()
+        {
+            var ad = new AdExtModel { guid = Guid.NewGuid(), url = "a.jpg", type = 2, obj = 3 };
+
+            string text;
+            var back = RoundTrip(new DataContractSerializer(typeof(AdExtModel)), ad, out text);
+
+            Assert.Equal(ad.guid, back.guid);
+            Assert.Equal("a.jpg", back.url);
+            Assert.Equal(2, back.type);
+            Assert.Equal(3, back.obj);
         }
 
         [Fact]

@@ -29,9 +29,11 @@ namespace GarmeRix.Model.AdModel.Model
     public class AdExtModel : AdModel
     { 
 
+        [DataMember]
         public byte type { get; set; }
 
 
+        [DataMember]
         public byte obj { get; set; }
     }
 }
